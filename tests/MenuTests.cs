@@ -1,0 +1,36 @@
+using UnityEngine;
+using UnityEngine.Advertisements;
+using UnityEngine.UI;
+using Xunit;
+
+public class MenuTests {
+    menu Started(int login) {
+        PlayerPrefs.SetInt("primeiro_login", login);
+        PlayerPrefs.SetInt("videos", 5);
+        var m = new menu { videos = new Text() };
+        m.Start();
+        return m;
+    }
+
+    [Fact]
+    public void WatchedVideoAddsOneToLabel() {
+        var m = Started(1);
+        m.Video();
+        m.Update();
+        Assert.Equal("6", m.videos.text);
+    }
+
+    [Fact]
+    public void SkippedOrFailedVideoAddsNothing() {
+        var m = Started(1);
+        m.HandleShowResult(ShowResult.Skipped);
+        m.HandleShowResult(ShowResult.Failed);
+        Assert.Equal(5, PlayerPrefs.GetInt("videos"));
+    }
+
+    [Fact]
+    public void ExitQuits() {
+        Started(1).Exit();
+        Assert.True(Application.HasQuit);
+    }
+}
