@@ -12,14 +12,13 @@ public class menu : MonoBehaviour {
         // A missing key reads as 0, so this block runs only until the flag is saved as 1.
         if(PlayerPrefs.GetInt("primeiro_login") != 1){
             vidas_atuais = 2;
-            PlayerPrefs.SetInt("vidas",vidas_atuais);
+            PlayerPrefs.SetInt("videos",vidas_atuais);
             videos.text = vidas_atuais.ToString();
             PlayerPrefs.SetInt("primeiro_login",1);
         }
     }
     public virtual  void  Update (){
-        // Runs every frame and overwrites vidas_atuais and the label with the stored "videos"
-        // count, so the value set in Start shows for one frame at most.
+        // Runs every frame: vidas_atuais and the label follow the stored "videos" count.
         vidas_atuais = PlayerPrefs.GetInt("videos");
         videos.text = vidas_atuais.ToString();
     }

@@ -13,6 +13,18 @@ public class MenuTests {
     }
 
     [Fact]
+    public void FirstStartGivesTwoLivesOnce() {
+        var m = Started(0);
+        m.Update();
+        Assert.Equal("2", m.videos.text);
+        Assert.Equal(1, PlayerPrefs.GetInt("primeiro_login"));
+        m.Video();
+        m.Start();
+        m.Update();
+        Assert.Equal("3", m.videos.text);
+    }
+
+    [Fact]
     public void WatchedVideoAddsOneToLabel() {
         var m = Started(1);
         m.Video();
