@@ -34,8 +34,7 @@ public class menu : MonoBehaviour {
             Advertisement.Show("rewardedVideoZone",show_opt);
         }
     }
-    public virtual  void  HandleShowResult ( ShowResult result  ){
-        var show_result = result;
+    public virtual  void  HandleShowResult ( ShowResult show_result  ){
         // Only a fully watched ad adds to the count; skipped or failed ones only log.
         if(show_result == ShowResult.Finished){
             var temp = PlayerPrefs.GetInt("videos");
